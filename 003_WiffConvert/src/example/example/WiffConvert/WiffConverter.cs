@@ -1,0 +1,129 @@
+using System;
+using System.IO;
+using ExploreDataObjects;
+using MSMethodSvrLib;
+
+namespace wico
+{
+    public class WiffConverter
+    {
+        private string inputPath;
+        private string outputPath;
+        private FMANWiffFile wiffFile;
+        private TextWriter xmlWriter;
+        private string sampleName;
+
+        public WiffConverter()
+        {
+        }
+
+        public string InputPath
+        {
+            get { return inputPath; }
+            set { inputPath = value; }
+        }
+
+        public string OutputPath
+        {
+            get { return outputPath; }
+            set { outputPath = value; }
+        }
+
+        public void transform()
+        {
+            if (InputPath != null && OutputPath != null)
+            {
+                FMANWiffFileControlClass wfc = new FMANWiffFileControlClass();
+
+                xmlWriter = new StreamWriter(outputPath);
+                try
+                {
+                    wiffFile = wfc.GetWiffFileObject(InputPath, 0);
+                    int sampleCount = wiffFile.GetActualNumberOfSamples();
+
+                    writeHeader();
+
+                    for (int i = 1; i <= sampleCount; i++)
+                    {
+                        wiffFile = wfc.GetWiffFileObject(InputPath, i);
+                        sampleName = wiffFile.GetSampleName(i);
+                        Experiment exp = (Experiment)wiffFile.GetExperimentObject(i, 0, 0);
+                        int numCycles = wiffFile.GetActualNumberOfCycles(i, 0);
+                        double runtime = wiffFile.GetActualTimeFromPeriodAndCycle(i, 0, 0, numCycles) / 60.0f;
+
+                        xmlWriter.Write("<sample name=\"{0}\">", sampleName);
+
+                        bool stop_me = false;
+                        int noOfPoints = 0;
+                        short full_massrange_count = 0;
+                        while (!stop_me)
+                        {
+                            try
+                            {
+                                FMANChromData chromData = new FMANChromDataClass();
+                                wiffFile.GetOneSingleIonXIC(i, 0, 0, 0, numCycles, full_massrange_count, 0.0, chromData, out noOfPoints);
+                                
+                                MassRange mr = (MassRange)exp.GetMassRange(full_massrange_count);
+                                xmlWriter.WriteLine("<transition dwellTime=\"{0}\">", mr.DwellTime);
+                                xmlWriter.WriteLine("<precursorMass>{0}</precursorMass>", mr.QstartMass);
+                                xmlWriter.WriteLine("<fragmentMass>{0}</fragmentMass>", mr.QstepMass);
+
+                                float stepsize = (float)Math.Round(chromData.StepSize, 3);
+
+                                xmlWriter.WriteLine("<measurements timeStepSize=\"{0}\">", stepsize);
+                                for (float value = 0; value < runtime; value += stepsize)
+                                {
+                                    int pointNumber = 0;
+                                    chromData.GetClosestPointNumberForXValue(value, WhichClosestPointType.wctclosestinterr, out pointNumber);
+                                    double pointValue = chromData.GetDataPointYValue(pointNumber);
+                                    if (pointValue != 0)
+                                    {
+                                        xmlWriter.WriteLine("<cps time=\"{0}\" intensity=\"{1}\"/>", value, pointValue);
+                                    }
+                                }
+                                xmlWriter.WriteLine("</measurements>");
+                                xmlWriter.WriteLine("</transition>");
+                                full_massrange_count+=1;
+                            }
+                            catch (Exception e)
+                            {
+                                stop_me = true;
+                            }
+                        }
+                        xmlWriter.WriteLine("</sample>");
+                        xmlWriter.Flush();
+                    }
+                    writeTail();
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("[wico.WiffConverter.transform()] Error" + e.Message);
+
+                }
+
+                finally
+                {
+                    xmlWriter.Close();
+                    if (wiffFile != null)
+                    {
+                        wfc.ReleaseWiffFileReference((object)wiffFile);
+                        wiffFile.CloseWiffFile();
+                    }
+                }
+            }
+
+        }
+
+        private void writeHeader()
+        {
+            xmlWriter.WriteLine("<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
+            xmlWriter.WriteLine("<wiffResult>");
+        }
+
+        private void writeTail()
+        {
+            xmlWriter.WriteLine("</wiffResult>");
+        }
+
+    }
+}
