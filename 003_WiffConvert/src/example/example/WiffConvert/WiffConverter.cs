@@ -68,13 +68,15 @@ namespace wico
                                 xmlWriter.WriteLine("<precursorMass>{0}</precursorMass>", mr.QstartMass);
                                 xmlWriter.WriteLine("<fragmentMass>{0}</fragmentMass>", mr.QstepMass);
 
-                                float stepsize = (float)Math.Round(chromData.StepSize, 3);
+                                int pointWhereItChanges = 0;
+                                chromData.GetStepSize(0, out double rawStepSize, ref pointWhereItChanges);
+                                float stepsize = (float)Math.Round(rawStepSize, 3);
 
                                 xmlWriter.WriteLine("<measurements timeStepSize=\"{0}\">", stepsize);
                                 for (float value = 0; value < runtime; value += stepsize)
                                 {
                                     int pointNumber = 0;
-                                    chromData.GetClosestPointNumberForXValue(value, WhichClosestPointType.wctclosestinterr, out pointNumber);
+                                    chromData.GetClosestPointNumberForXValue(value, WhichClosestPointType.CLOSEST_POINT, out pointNumber);
                                     double pointValue = chromData.GetDataPointYValue(pointNumber);
                                     if (pointValue != 0)
                                     {
