@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using wico;
 using Xunit;
@@ -18,7 +19,7 @@ public class WiffConverterTests : IDisposable
     [Fact]
     public void ConvertsEverySampleAndTransition()
     {
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("de-DE");
         string input = Path.Combine(dir, "run.txt"), output = Path.Combine(dir, "run.xml");
         File.WriteAllLines(input, new[]
         {
@@ -55,14 +56,27 @@ public class WiffConverterTests : IDisposable
     }
 
     [Fact]
-    public void MissingInputFileIsReportedNotThrown()
+    public void StepSizeRoundingToZeroWritesNoMeasurements()
+    {
+        string input = Path.Combine(dir, "fast.txt"), output = Path.Combine(dir, "fast.xml");
+        File.WriteAllLines(input, new[] { "sample Fast", "massrange 609.3 195.1 0.05", "cycle 0 0", "cycle 0.01 5" });
+
+        Assert.True(Task.Run(() => Program.Main(new[] { input, output })).Wait(TimeSpan.FromSeconds(30)));
+
+        XElement measurements = XDocument.Load(output).Root.Element("sample").Element("transition").Element("measurements");
+        Assert.Equal("0", measurements.Attribute("timeStepSize").Value);
+        Assert.Empty(measurements.Elements());
+    }
+
+    [Fact]
+    public void MissingInputFileIsReportedAndThrown()
     {
         var console = new StringWriter();
         TextWriter stdout = Console.Out;
         Console.SetOut(console);
         try
         {
-            new WiffConverter { InputPath = Path.Combine(dir, "missing.wiff"), OutputPath = Path.Combine(dir, "out.xml") }.transform();
+            Assert.Throws<FileNotFoundException>(() => new WiffConverter { InputPath = Path.Combine(dir, "missing.wiff"), OutputPath = Path.Combine(dir, "out.xml") }.transform());
         }
         finally
         {

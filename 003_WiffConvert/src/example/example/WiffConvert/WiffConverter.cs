@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Security;
 using ExploreDataObjects;
 using MSMethodSvrLib;
 
@@ -45,49 +47,53 @@ namespace wico
 
                     for (int i = 1; i <= sampleCount; i++)
                     {
+                        FMANWiffFile previous = wiffFile;
                         wiffFile = wfc.GetWiffFileObject(InputPath, i);
+                        wfc.ReleaseWiffFileReference((object)previous);
+                        previous.CloseWiffFile();
                         sampleName = wiffFile.GetSampleName(i);
                         Experiment exp = (Experiment)wiffFile.GetExperimentObject(i, 0, 0);
                         int numCycles = wiffFile.GetActualNumberOfCycles(i, 0);
                         double runtime = wiffFile.GetActualTimeFromPeriodAndCycle(i, 0, 0, numCycles) / 60.0f;
 
-                        xmlWriter.Write("<sample name=\"{0}\">", sampleName);
+                        xmlWriter.Write("<sample name=\"{0}\">", SecurityElement.Escape(sampleName));
 
                         bool stop_me = false;
                         int noOfPoints = 0;
                         short full_massrange_count = 0;
                         while (!stop_me)
                         {
+                            MassRange mr = null;
                             try
                             {
                                 FMANChromData chromData = new FMANChromDataClass();
                                 wiffFile.GetOneSingleIonXIC(i, 0, 0, 0, numCycles, full_massrange_count, 0.0, chromData, out noOfPoints);
                                 
-                                MassRange mr = (MassRange)exp.GetMassRange(full_massrange_count);
-                                xmlWriter.WriteLine("<transition dwellTime=\"{0}\">", mr.DwellTime);
-                                xmlWriter.WriteLine("<precursorMass>{0}</precursorMass>", mr.QstartMass);
-                                xmlWriter.WriteLine("<fragmentMass>{0}</fragmentMass>", mr.QstepMass);
+                                mr = (MassRange)exp.GetMassRange(full_massrange_count);
+                                xmlWriter.WriteLine(string.Format(CultureInfo.InvariantCulture, "<transition dwellTime=\"{0}\">", mr.DwellTime));
+                                xmlWriter.WriteLine(string.Format(CultureInfo.InvariantCulture, "<precursorMass>{0}</precursorMass>", mr.QstartMass));
+                                xmlWriter.WriteLine(string.Format(CultureInfo.InvariantCulture, "<fragmentMass>{0}</fragmentMass>", mr.QstepMass));
 
                                 int pointWhereItChanges = 0;
                                 chromData.GetStepSize(0, out double rawStepSize, ref pointWhereItChanges);
                                 float stepsize = (float)Math.Round(rawStepSize, 3);
 
-                                xmlWriter.WriteLine("<measurements timeStepSize=\"{0}\">", stepsize);
-                                for (float value = 0; value < runtime; value += stepsize)
+                                xmlWriter.WriteLine(string.Format(CultureInfo.InvariantCulture, "<measurements timeStepSize=\"{0}\">", stepsize));
+                                for (float value = 0; value < runtime && stepsize > 0; value += stepsize)
                                 {
                                     int pointNumber = 0;
                                     chromData.GetClosestPointNumberForXValue(value, WhichClosestPointType.CLOSEST_POINT, out pointNumber);
                                     double pointValue = chromData.GetDataPointYValue(pointNumber);
                                     if (pointValue != 0)
                                     {
-                                        xmlWriter.WriteLine("<cps time=\"{0}\" intensity=\"{1}\"/>", value, pointValue);
+                                        xmlWriter.WriteLine(string.Format(CultureInfo.InvariantCulture, "<cps time=\"{0}\" intensity=\"{1}\"/>", value, pointValue));
                                     }
                                 }
                                 xmlWriter.WriteLine("</measurements>");
                                 xmlWriter.WriteLine("</transition>");
                                 full_massrange_count+=1;
                             }
-                            catch (Exception e)
+                            catch (Exception e) when (mr == null)
                             {
                                 stop_me = true;
                             }
@@ -100,6 +106,9 @@ namespace wico
                 catch (Exception e)
                 {
                     Console.WriteLine("[wico.WiffConverter.transform()] Error" + e.Message);
+                    xmlWriter.Close();
+                    File.Delete(outputPath);
+                    throw;
 
                 }
 
