@@ -1,7 +1,7 @@
 // Stand-in for ExploreDataObjects, the COM server of AB SCIEX Analyst that reads WIFF files.
-// It holds only the members that wico.WiffConverter calls, with the signatures that part 001
-// declares. A real WIFF file is a binary format that no package reads, so this stand-in reads
-// a plain text file in its place, whole (see README.md):
+// It holds only the members that wico.WiffConverter calls, with the signatures that the interop
+// in ExploreDataObjects/ declares. A real WIFF file is a binary format that no package reads, so
+// this stand-in reads a plain text file in its place, whole (see README.md):
 //   sample <name: the rest of the line>
 //   massrange <Q1> <Q3> <dwell time>           one line per MRM mass range of that sample
 //   cycle <time in seconds> <intensity> ...    one intensity per mass range, in their order
