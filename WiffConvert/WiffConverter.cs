@@ -49,7 +49,7 @@ namespace wico
                     {
                         FMANWiffFile previous = wiffFile;
                         wiffFile = wfc.GetWiffFileObject(InputPath, i);
-                        wfc.ReleaseWiffFileReference((object)previous);
+                        wfc.ReleaseWiffFileReference(previous);
                         previous.CloseWiffFile();
                         sampleName = wiffFile.GetSampleName(i);
                         Experiment exp = (Experiment)wiffFile.GetExperimentObject(i, 0, 0);
@@ -59,7 +59,6 @@ namespace wico
                         xmlWriter.Write("<sample name=\"{0}\">", SecurityElement.Escape(sampleName));
 
                         bool stop_me = false;
-                        int noOfPoints = 0;
                         short full_massrange_count = 0;
                         while (!stop_me)
                         {
@@ -67,7 +66,7 @@ namespace wico
                             try
                             {
                                 FMANChromData chromData = new FMANChromDataClass();
-                                wiffFile.GetOneSingleIonXIC(i, 0, 0, 0, numCycles, full_massrange_count, 0.0, chromData, out noOfPoints);
+                                wiffFile.GetOneSingleIonXIC(i, 0, 0, 0, numCycles, full_massrange_count, 0.0, chromData, out _);
                                 
                                 mr = (MassRange)exp.GetMassRange(full_massrange_count);
                                 xmlWriter.WriteLine(string.Format(CultureInfo.InvariantCulture, "<transition dwellTime=\"{0}\">", mr.DwellTime));
@@ -81,8 +80,7 @@ namespace wico
                                 xmlWriter.WriteLine(string.Format(CultureInfo.InvariantCulture, "<measurements timeStepSize=\"{0}\">", stepsize));
                                 for (float value = 0; value < runtime && stepsize > 0; value += stepsize)
                                 {
-                                    int pointNumber = 0;
-                                    chromData.GetClosestPointNumberForXValue(value, WhichClosestPointType.CLOSEST_POINT, out pointNumber);
+                                    chromData.GetClosestPointNumberForXValue(value, WhichClosestPointType.CLOSEST_POINT, out int pointNumber);
                                     double pointValue = chromData.GetDataPointYValue(pointNumber);
                                     if (pointValue != 0)
                                     {
@@ -93,7 +91,7 @@ namespace wico
                                 xmlWriter.WriteLine("</transition>");
                                 full_massrange_count+=1;
                             }
-                            catch (Exception e) when (mr == null)
+                            catch (Exception) when (mr == null)
                             {
                                 stop_me = true;
                             }
@@ -117,7 +115,7 @@ namespace wico
                     xmlWriter.Close();
                     if (wiffFile != null)
                     {
-                        wfc.ReleaseWiffFileReference((object)wiffFile);
+                        wfc.ReleaseWiffFileReference(wiffFile);
                         wiffFile.CloseWiffFile();
                     }
                 }
