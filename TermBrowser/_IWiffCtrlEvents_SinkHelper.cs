@@ -16,14 +16,12 @@ namespace WIFFBROWSELib
         {
         }
 
-        public void OnSelectExperiment(int a, int b, int c, string d)
+        public void OnSelectExperiment(int Sample, int Period, int Experiment, string WiffFileName)
         {
             if (this.m_OnSelectExperimentDelegate != null)
             {
-                this.m_OnSelectExperimentDelegate(a, b, c, d);
-                return;
+                this.m_OnSelectExperimentDelegate(Sample, Period, Experiment, WiffFileName);
             }
-            return;
         }
 
         public void OnSelectedNewWiffFile()
@@ -31,9 +29,7 @@ namespace WIFFBROWSELib
             if (this.m_OnSelectedNewWiffFileDelegate != null)
             {
                 this.m_OnSelectedNewWiffFileDelegate();
-                return;
             }
-            return;
         }
 
     }
