@@ -3,10 +3,10 @@ namespace ExploreDataObjects
     using System.Runtime.InteropServices;
     
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfaces("ExploreDataObjects._DataEvents\0\0")]
     [System.Runtime.InteropServices.Guid("166C1FF2-8D14-11D1-A9EF-0060977F5C78")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class ChromDataClass : IChromData, ChromData, _DataEvents_Event, IBinData, IGetRawData
     {
@@ -381,11 +381,11 @@ namespace ExploreDataObjects
                 out int pNumScans);
     }
     
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("E26E4382-C608-11D4-9FC0-00C04F1961F5")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComConversionLoss()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ContourCycleClass : IContourCycle, ContourCycle, System.Collections.IEnumerable
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

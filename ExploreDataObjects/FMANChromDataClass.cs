@@ -12,7 +12,7 @@ namespace ExploreDataObjects
     [Guid("C09D0EF6-926D-11D1-A9F2-0060977F5C78")]
     [ComSourceInterfaces("ExploreDataObjects._DataEvents\0ExploreDataObjects._FMANChromDataEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class FMANChromDataClass : IFMANChromData, FMANChromData, _DataEvents_Event, IBinData, IGetRawData, _FMANChromDataEvents_Event
     {
         [DispId(1)]

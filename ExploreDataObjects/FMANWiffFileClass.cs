@@ -5,7 +5,7 @@ namespace ExploreDataObjects
     /// <summary>
     /// FMANWiffFileClass
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("26E42184-9803-11D1-A9F6-0060977F5C78")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("ExploreDataObjects._FMANWiffFileEvents\0\0")]

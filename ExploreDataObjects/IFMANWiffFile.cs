@@ -1,6 +1,6 @@
 namespace ExploreDataObjects {
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("26E42183-9803-11D1-A9F6-0060977F5C78")]
     public interface IFMANWiffFile
     {
@@ -159,8 +159,8 @@ namespace ExploreDataObjects {
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("D982F531-D5D3-11D4-8BFD-00C04F731047")]
-    [System.Runtime.InteropServices.TypeLibType((short)64)]
-    [System.Runtime.InteropServices.InterfaceType((short)1)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFMANWiffFile2
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -174,22 +174,22 @@ namespace ExploreDataObjects {
         void GetScanInfoEx([System.Runtime.InteropServices.In] int sample, [System.Runtime.InteropServices.In] int period, [System.Runtime.InteropServices.In] int experiment, [System.Runtime.InteropServices.In] int cycle, out short scanType, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass2, out short sCADValue, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object collisionEnergy, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object chargeState);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610678275)]
-        void IsIDA([System.Runtime.InteropServices.In] int sample, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue((int)-1), System.Runtime.InteropServices.In] int period, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue((int)-1), System.Runtime.InteropServices.In] int experiment, out ExploreDataObjects.FileVersion IsIDA, out short IDALevel, out short IDAType);
+        void IsIDA([System.Runtime.InteropServices.In] int sample, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(-1), System.Runtime.InteropServices.In] int period, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(-1), System.Runtime.InteropServices.In] int experiment, out ExploreDataObjects.FileVersion IsIDA, out short IDALevel, out short IDAType);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610678276)]
         ExploreDataObjects.FileVersion GetFileVersion();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610678277)]
-        void GetIDAScanInfo([System.Runtime.InteropServices.In] int sample, [System.Runtime.InteropServices.In] int period, [System.Runtime.InteropServices.In] int experiment, [System.Runtime.InteropServices.In] int cycle, [System.Runtime.InteropServices.In] ExploreDataObjects.FileVersion IDAVers, out short scanType, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass2, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue((int)0), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object collisionEnergy, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue((int)0), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object chargeState);
+        void GetIDAScanInfo([System.Runtime.InteropServices.In] int sample, [System.Runtime.InteropServices.In] int period, [System.Runtime.InteropServices.In] int experiment, [System.Runtime.InteropServices.In] int cycle, [System.Runtime.InteropServices.In] ExploreDataObjects.FileVersion IDAVers, out short scanType, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass2, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(0), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object collisionEnergy, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(0), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object chargeState);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610678278)]
-        void GetNonIDAScanInfo([System.Runtime.InteropServices.In] int sample, [System.Runtime.InteropServices.In] int period, [System.Runtime.InteropServices.In] int experiment, [System.Runtime.InteropServices.In] int cycle, out short scanType, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass2, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue((int)0), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object collisionEnergy, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue((int)0), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object chargeState);
+        void GetNonIDAScanInfo([System.Runtime.InteropServices.In] int sample, [System.Runtime.InteropServices.In] int period, [System.Runtime.InteropServices.In] int experiment, [System.Runtime.InteropServices.In] int cycle, out short scanType, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object fixedMass2, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(0), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object collisionEnergy, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(0), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object chargeState);
     }
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("D982F531-D5D3-A154-8B3D-01C043731047")]
-    [System.Runtime.InteropServices.TypeLibType((short)64)]
-    [System.Runtime.InteropServices.InterfaceType((short)1)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFMANWiffFile3
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -199,8 +199,8 @@ namespace ExploreDataObjects {
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("DCE6A9C5-E67E-48AF-858B-9E0667E6ACEA")]
-    [System.Runtime.InteropServices.TypeLibType((short)64)]
-    [System.Runtime.InteropServices.InterfaceType((short)1)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFMANWiffFile4
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -210,7 +210,7 @@ namespace ExploreDataObjects {
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("A1A48EC3-98C6-11D1-A9F6-0060977F5C78")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IFMANWiffFileControl
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -220,9 +220,9 @@ namespace ExploreDataObjects {
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.InterfaceType((short)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.Guid("E28A3A91-BAB4-11D1-AA0F-0060977F5C78")]
-    [System.Runtime.InteropServices.TypeLibType((short)272)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface IFastDataAccess
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -1,7 +1,7 @@
 namespace ExploreDataObjects {
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("5F25920F-611C-11D1-A9C6-0060977F5C78")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IXYData {
@@ -131,8 +131,8 @@ namespace ExploreDataObjects {
         void FindPeakWidthAtSpecifiedHeight([System.Runtime.InteropServices.InAttribute()] double xValueOfPeakTop, [System.Runtime.InteropServices.InAttribute()] double peakHeightAsPercent, out double xValueOfLeftSide, out double xValueOfRightSide);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(64)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("49D092B0-408B-11D4-BF2C-00C04F7B40C7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IXYSetDisplay {
@@ -141,8 +141,8 @@ namespace ExploreDataObjects {
         void SetTOFData([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] [System.Runtime.InteropServices.InAttribute()] object ITOFUnknown);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(64)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("D62D9E63-E5F9-11D3-BEF9-00C04F7B40C7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]

@@ -5,10 +5,10 @@ namespace ExploreDataObjects
 
 
     [Guid("9A647FA0-6021-11D1-A9C6-0060977F5C78")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    [ComSourceInterfaces("ExploreDataObjects._DataEvents\x0\0")]
-    [ClassInterface((short)0)]
+    [ComSourceInterfaces("ExploreDataObjects._DataEvents\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
     public class XYDataClass : IXYData, XYData, _DataEvents_Event, IGetRawData, IFastDataAccess, IBinData, IXYSetDisplay
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -146,8 +146,8 @@ namespace ExploreDataObjects
     }
 
     [ComImport, Guid("D85AFBB0-6A7D-11D1-A9C9-0060977F5C78")]
-    [InterfaceType(2)]
-    [TypeLibType(0x1000)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DataEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -176,7 +176,7 @@ namespace ExploreDataObjects
     public delegate void _DataEvents_NewDataEventHandler([In] int firstPoint, [In] int lastPoint);
     [ComVisible(false)]
     public delegate void _DataEvents_XAxisRangeChangedEventHandler();
-    [TypeLibType(0x1050), Guid("A60858A1-8DE8-11D1-A9EF-0060977F5C78"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("A60858A1-8DE8-11D1-A9EF-0060977F5C78"), ComImport]
     public interface _DualDataEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -193,8 +193,8 @@ namespace ExploreDataObjects
         void DataHasBeenSorted();
     }
 
-    [Guid("C415FBA0-DB88-11D1-AA31-0060977F5C78"), ComImport, TypeLibType(0x1000)]
-    [InterfaceType(2)]
+    [Guid("C415FBA0-DB88-11D1-AA31-0060977F5C78"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _FMANChromDataEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -204,7 +204,7 @@ namespace ExploreDataObjects
     [ComVisible(false)]
     public delegate void _FMANChromDataEvents_PeriodEndedEventHandler([In] int period, [In] int lastPointInPeriod);
 
-    [ComImport, TypeLibType(0x1050), Guid("59017B20-DDEB-11D1-AA37-0060977F5C78")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("59017B20-DDEB-11D1-AA37-0060977F5C78")]
     public interface _FMANWiffFileEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
@@ -217,15 +217,15 @@ namespace ExploreDataObjects
     public delegate void _FMANWiffFileEvents_AcquisitionCompleteEventHandler([In] int sample);
     [ComVisible(false)]
     public delegate void _FMANWiffFileEvents_NewDataEventHandler([In] int sample, [In] int period, [In] int cycle);
-    [TypeLibType(0x110), ComImport, Guid("B09B3AA0-B513-11D1-AA08-0060977F5C78")]
-    [InterfaceType(1)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FHidden), ComImport, Guid("B09B3AA0-B513-11D1-AA08-0060977F5C78")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface _IFMANWiffFileControlInternal
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ReleaseWiffFileReference([In, MarshalAs(UnmanagedType.IUnknown)] object pIUnknownFMANWiffFile);
     }
 
-    [InterfaceType(1), ComImport, Guid("939EDDB0-D3CA-11D1-AA27-0060977F5C78")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, Guid("939EDDB0-D3CA-11D1-AA27-0060977F5C78")]
     public interface _IFMANWiffFileInternal
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
